@@ -18,7 +18,7 @@ public static class Program
     {
         Scenes.Built = () => before = Read();
         Scenes.Register();
-        Engine.LoadScene(1);
+        Engine.LoadScene(0);
         Engine.Run(1);
         Print();
         string line;
@@ -75,7 +75,7 @@ public static class Program
     static Dictionary<(GameObject, string), string> Read()
     {
         var seen = new Dictionary<(GameObject, string), string>();
-        foreach (var o in Engine.Objects)
+        foreach (var o in Engine.Objects.Where(o => o.GetComponent<Component>() != null))
         {
             var group = o.GetComponent<CanvasGroup>();
             if (o.activeSelf && (group == null || group.alpha > 0) && o.GetComponent<Renderer>()?.enabled != false) seen[(o, "showing")] = "";

@@ -25,7 +25,7 @@ public static class Scenes
     {
         Engine.RegisterScene(0, () =>
         {
-            Build();
+            Build(typeof(MenuScript), typeof(leageScript));
             Built();
         });
         Engine.RegisterScene(1, () =>

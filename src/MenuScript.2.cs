@@ -6,16 +6,13 @@ using UnityEngine.SceneManagement;
 
 public partial class MenuScript : MonoBehaviour
 {
-    public GameObject[] loadingPanel;
-    public AudioSource soundSource;
-    public AudioClip clickSound;
     public float panelAnimationFadeTime = 0.15f;
 
         List<int> list_1ms = new List<int>();
         List<int> list_2ms = new List<int>();
         List<int> list_3ms = new List<int>();
 
-        List<cls_TeamsData> TeamsData = new List<cls_TeamsData>();
+        List<cls_gamesData> TeamsData = new List<cls_gamesData>();
         List<cls_Teams32List> Teams32List = new List<cls_Teams32List>();
         List<cls_Teams16List> Teams16List = new List<cls_Teams16List>();
         List<cls_aTeams> GrupA = new List<cls_aTeams>();

@@ -39,8 +39,8 @@ public partial class leageScript : MonoBehaviour
     /// Both lists start empty per instance and are private, so only code inside this partial class
     /// fills them.
     /// </summary>
-    private List<cls_LeageData> LeageData = new List<cls_LeageData>();
-    private List<cls_Leage17List> Leage17List = new List<cls_Leage17List>();
+    private List<cls_gamesLeagueData> LeageData = new List<cls_gamesLeagueData>();
+    private List<cls_gamesLeagueData> Leage17List = new List<cls_gamesLeagueData>();
 
     public AudioSource soundSource;
     public AudioClip clickSound;
