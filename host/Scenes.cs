@@ -30,7 +30,7 @@ public static class Scenes
         });
         Engine.RegisterScene(1, () =>
         {
-            var crowd = (Seyirciler)Build(typeof(Seyirciler))[0];
+            var crowd = (Seyirciler)Build(typeof(gameScript), typeof(Seyirciler))[1];
             crowd.seyirciBlok = Enumerable.Range(0, 3).Select(i => new GameObject("seyirciBlok[" + i + "]")).ToArray();
             crowd.seyirciBlokSprite = crowd.seyirciBlok.Select(block => block.AddComponent<SpriteRenderer>()).ToArray();
             crowd.idle1 = Sprites("idle1", 6);
@@ -72,6 +72,7 @@ public static class Scenes
         if (type == typeof(Sprite[])) return CountryIOC.Select(code => new Sprite { name = code }).ToArray();
         if (type == typeof(Sprite)) return new Sprite { name = name };
         if (type == typeof(AudioClip)) return new AudioClip { name = name };
+        if (type == typeof(string)) return (string)script.GetType().GetField(name).GetValue(script) ?? name;
         if (type == typeof(AudioSource)) return new GameObject(name).AddComponent<AudioSource>();
         return made.FirstOrDefault(type.IsInstanceOfType);
     }

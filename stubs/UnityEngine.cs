@@ -264,7 +264,7 @@ namespace UnityEngine
         public AudioClip clip { get; set; }
         public bool loop { get; set; }
         public void PlayOneShot(AudioClip clip) { Debug.Log("sound: " + name + " plays " + clip?.name); }
-        public void Play() { Debug.Log("sound: " + name + " plays " + clip?.name + (loop ? " (looping)" : "")); }
+        public void Play() { Debug.Log("sound: " + name + " plays" + (clip == null ? "" : " " + clip.name) + (loop ? " (looping)" : "")); }
     }
 
     public class Material : Object
