@@ -46,7 +46,7 @@ public class MatchSceneTests
     public void RenderQueuesAreSetOnAwakeInOrderAsFarAsTheyGo()
     {
         Game.Start(1);
-        var materials = Game.Find("stage").GetComponent<Renderer>().materials;
+        var materials = Engine.Objects.First(o => o.name == "stage").GetComponent<Renderer>().materials;
         Assert.Equal(new[] { 3200, 2000 }, materials.Select(m => m.renderQueue));
     }
 }
