@@ -74,32 +74,12 @@ public partial class gameScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Plays one of the round's other league fixtures, as leageScript.Puanlama does: a random
-    /// score for each side, and both "<name>_" arrays (read by LigVerisi) change as the player's
-    /// match changes them.
+    /// Plays one of the round's other league fixtures, as leageScript.Puanlama does, on the
+    /// "<name>_" arrays that LigVerisi reads.
     /// </summary>
     public void Puanlama(int takim1, int takim2)
     {
-        int skor1 = Random.Range(0, 5);
-        int skor2 = Random.Range(0, 5);
-        int[] a = PlayerPrefsX.GetIntArray(gamesLeagueData[takim1].Takim_adi + "_");
-        int[] b = PlayerPrefsX.GetIntArray(gamesLeagueData[takim2].Takim_adi + "_");
-        if (skor1 > skor2)
-        {
-            a[1] += 3; a[3] += 1; b[4] += 1;
-        }
-        else if (skor1 < skor2)
-        {
-            b[1] += 3; b[3] += 1; a[4] += 1;
-        }
-        else
-        {
-            a[1] += 1; a[5] += 1; b[1] += 1; b[5] += 1;
-        }
-        a[2] += skor1 - skor2;
-        b[2] += skor2 - skor1;
-        PlayerPrefsX.SetIntArray(gamesLeagueData[takim1].Takim_adi + "_", a);
-        PlayerPrefsX.SetIntArray(gamesLeagueData[takim2].Takim_adi + "_", b);
+        leageScript.fiksturOyna(gamesLeagueData[takim1].Takim_adi + "_", gamesLeagueData[takim2].Takim_adi + "_");
     }
 
     IEnumerator adsBoardYatayReklam()

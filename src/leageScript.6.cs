@@ -10,16 +10,26 @@ public partial class leageScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Plays one fixture between two teams other than the player's (positions in LeageData): a
-    /// random score for each side, then both "<name>_" arrays change as the player's match changes
-    /// them in gameScript.leagueMaciBitir. Slot 0 stays the id.
+    /// Plays one fixture between two teams other than the player's (positions in LeageData). The
+    /// forfeit blocks in Start call it for a round's other fixtures.
     /// </summary>
     public void Puanlama(int takim1, int takim2)
     {
+        fiksturOyna(LeageData[takim1].Takim_adi + "_", LeageData[takim2].Takim_adi + "_");
+    }
+
+    /// <summary>
+    /// One fixture between the teams saved under these keys: a random score for each side, then
+    /// both arrays change as the player's match changes them in gameScript.leagueMaciBitir: the
+    /// winner 3 points and a win, the loser a loss, a draw 1 point and a draw each, and each
+    /// side's average by its goal difference. Slot 0 stays the id.
+    /// </summary>
+    public static void fiksturOyna(string anahtar1, string anahtar2)
+    {
         int skor1 = Random.Range(0, 5);
         int skor2 = Random.Range(0, 5);
-        int[] a = PlayerPrefsX.GetIntArray(LeageData[takim1].Takim_adi + "_");
-        int[] b = PlayerPrefsX.GetIntArray(LeageData[takim2].Takim_adi + "_");
+        int[] a = PlayerPrefsX.GetIntArray(anahtar1);
+        int[] b = PlayerPrefsX.GetIntArray(anahtar2);
         if (skor1 > skor2)
         {
             a[1] += 3; a[3] += 1; b[4] += 1;
@@ -34,8 +44,8 @@ public partial class leageScript : MonoBehaviour
         }
         a[2] += skor1 - skor2;
         b[2] += skor2 - skor1;
-        PlayerPrefsX.SetIntArray(LeageData[takim1].Takim_adi + "_", a);
-        PlayerPrefsX.SetIntArray(LeageData[takim2].Takim_adi + "_", b);
+        PlayerPrefsX.SetIntArray(anahtar1, a);
+        PlayerPrefsX.SetIntArray(anahtar2, b);
     }
 
     /// <summary>The table's rows white, then the player's team's row green.</summary>
