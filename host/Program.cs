@@ -11,12 +11,12 @@ using UnityEngine.UI;
 
 public static class Program
 {
-    static int shownScene = -1;
+    static bool loaded;
     static Dictionary<(GameObject, string), string> before = new Dictionary<(GameObject, string), string>();
 
     public static void Main()
     {
-        Scenes.Built = () => before = Read();
+        Scenes.Built = () => { before = Read(); loaded = true; };
         Scenes.Register();
         Engine.LoadScene(0);
         Engine.Run(1);
@@ -89,7 +89,8 @@ public static class Program
 
     static void Print()
     {
-        if (Engine.SceneIndex != shownScene) Console.WriteLine("scene " + (shownScene = Engine.SceneIndex));
+        if (loaded) Console.WriteLine("scene " + Engine.SceneIndex);
+        loaded = false;
         var now = Read();
         var shows = now.Keys.Where(k => k.Item2 == "showing" && !before.ContainsKey(k)).Select(k => k.Item1.name).ToList();
         var hides = before.Keys.Where(k => k.Item2 == "showing" && !now.ContainsKey(k) && Engine.Objects.Contains(k.Item1)).Select(k => k.Item1.name).ToList();
