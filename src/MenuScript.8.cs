@@ -116,17 +116,19 @@ public partial class MenuScript : MonoBehaviour
 
     public void SiraListele()
     {
-        GrupA.Clear(); GrupA.AddRange(grupSirala("A").Select(t => new cls_aTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
-        GrupB.Clear(); GrupB.AddRange(grupSirala("B").Select(t => new cls_bTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
-        GrupC.Clear(); GrupC.AddRange(grupSirala("C").Select(t => new cls_cTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
-        GrupD.Clear(); GrupD.AddRange(grupSirala("D").Select(t => new cls_dTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
-        GrupE.Clear(); GrupE.AddRange(grupSirala("E").Select(t => new cls_eTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
-        GrupF.Clear(); GrupF.AddRange(grupSirala("F").Select(t => new cls_fTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
-        GrupG.Clear(); GrupG.AddRange(grupSirala("G").Select(t => new cls_gTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
-        GrupH.Clear(); GrupH.AddRange(grupSirala("H").Select(t => new cls_hTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
+        // Each group read and ordered once, in the order gruplariBelirle saved them.
+        List<cls_gamesData>[] sirali = new[] { "A", "B", "C", "D", "E", "F", "G", "H" }.Select(grupSirala).ToArray();
+        GrupA.Clear(); GrupA.AddRange(sirali[0].Select(t => new cls_aTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
+        GrupB.Clear(); GrupB.AddRange(sirali[1].Select(t => new cls_bTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
+        GrupC.Clear(); GrupC.AddRange(sirali[2].Select(t => new cls_cTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
+        GrupD.Clear(); GrupD.AddRange(sirali[3].Select(t => new cls_dTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
+        GrupE.Clear(); GrupE.AddRange(sirali[4].Select(t => new cls_eTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
+        GrupF.Clear(); GrupF.AddRange(sirali[5].Select(t => new cls_fTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
+        GrupG.Clear(); GrupG.AddRange(sirali[6].Select(t => new cls_gTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
+        GrupH.Clear(); GrupH.AddRange(sirali[7].Select(t => new cls_hTeams(t.Takim_adi, t.Takim_id, t.Puan, t.Averaj, t.KazandigiMacSayisi, t.KaybettigiMacSayisi, t.BeraberlikSayisi)));
 
         // The player's group is written into the four rows of the group panel.
-        List<cls_gamesData> benimGrubum = grupSirala(Gruplar[PlayerPrefs.GetInt("mygroupId")]);
+        List<cls_gamesData> benimGrubum = sirali[PlayerPrefs.GetInt("mygroupId")];
         GameObject[] ulke = { Country1, Country2, Country3, Country4 };
         GameObject[] puan = { Score1, Score2, Score3, Score4 };
         GameObject[] averaj = { Averaj1, Averaj2, Averaj3, Averaj4 };
@@ -155,7 +157,7 @@ public partial class MenuScript : MonoBehaviour
         {
             if (g != PlayerPrefs.GetInt("mygroupId"))
             {
-                List<cls_gamesData> grup = grupSirala(Gruplar[g]);
+                List<cls_gamesData> grup = sirali[g];
                 ustTur16Dizisi[sira++] = grup[0].Takim_id;
                 ustTur16Dizisi[sira++] = grup[1].Takim_id;
             }

@@ -4,7 +4,7 @@ using Xunit;
 
 public class LeagueTests
 {
-    static GameObject[] Rows(leageScript league) => new[] { league.Country1, league.Country2, league.Country3, league.Country4, league.Country5, league.Country6, league.Country7, league.Country8, league.Country9,
+    internal static GameObject[] Rows(leageScript league) => new[] { league.Country1, league.Country2, league.Country3, league.Country4, league.Country5, league.Country6, league.Country7, league.Country8, league.Country9,
         league.Country10, league.Country11, league.Country12, league.Country13, league.Country14, league.Country15, league.Country16, league.Country17, league.Country18 };
 
     static GameObject[] Points(leageScript league) => new[] { league.Score1, league.Score2, league.Score3, league.Score4, league.Score5, league.Score6, league.Score7, league.Score8, league.Score9,

@@ -88,9 +88,7 @@ public class MatchSceneTests
         Game.PlayLeagueMatch(3, 1, 0);
         Assert.Equal(0, Engine.SceneIndex);
         Assert.Equal(new[] { 7, 3, 2, 1, 0, 0 }, Game.Saved("CANADA_"));
-        var rows = drawn.Select(id => Game.Saved(Game.Text(new[] { Game.League.Country1, Game.League.Country2, Game.League.Country3, Game.League.Country4, Game.League.Country5, Game.League.Country6,
-            Game.League.Country7, Game.League.Country8, Game.League.Country9, Game.League.Country10, Game.League.Country11, Game.League.Country12, Game.League.Country13,
-            Game.League.Country14, Game.League.Country15, Game.League.Country16, Game.League.Country17, Game.League.Country18 }.Single(row => Game.Saved(Game.Text(row) + "_")[0] == id)) + "_")).ToList();
+        var rows = drawn.Select(id => Game.Saved(Game.Text(LeagueTests.Rows(Game.League).Single(row => Game.Saved(Game.Text(row) + "_")[0] == id)) + "_")).ToList();
         Assert.Equal(new[] { drawn[0], 0, -2, 0, 1, 0 }, rows[0]);
         Assert.All(rows.Take(17), row => Assert.Equal(1, row[3] + row[4] + row[5]));
         Assert.Equal(0, rows.Sum(row => row[2]));
