@@ -141,10 +141,10 @@ public partial class MenuScript : MonoBehaviour
     
     public void kaybetmePanelineYazilacaklar()
     {
-        // Index 31 of secilmisUlkeDizisi holds the player's team and is used as the index into
-        // both TeamsData and bayrak, so both must have a matching entry.
+        // Index 31 of secilmisUlkeDizisi holds the player's team's index into TeamsData; that
+        // entry's Takim_id indexes bayrak.
         endLostCountryName.GetComponent<Text>().text = TeamsData[secilmisUlkeDizisi[31]].Takim_adi;
-        endLostFlag.GetComponent<Image>().sprite= bayrak[secilmisUlkeDizisi[31]];
+        endLostFlag.GetComponent<Image>().sprite= bayrak[TeamsData[secilmisUlkeDizisi[31]].Takim_id];
         
         // Goal totals come from PlayerPrefs, while the average and win/draw/loss counts come from
         // TeamsData. Both must be up to date before this runs.
@@ -160,7 +160,7 @@ public partial class MenuScript : MonoBehaviour
     {
         
         endWinountryName.GetComponent<Text>().text = TeamsData[secilmisUlkeDizisi[31]].Takim_adi;
-        endWinFlag.GetComponent<Image>().sprite= bayrak[secilmisUlkeDizisi[31]];
+        endWinFlag.GetComponent<Image>().sprite= bayrak[TeamsData[secilmisUlkeDizisi[31]].Takim_id];
         
         CountryWinGoalScored.GetComponent<Text>().text = "Goal Scored:"+PlayerPrefs.GetInt("worldCupCountryGoalScored");
         CountryWinGoalAgainst.GetComponent<Text>().text = "Goal Against:"+PlayerPrefs.GetInt("worldCupCountryGoalAgainst");

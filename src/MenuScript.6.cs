@@ -65,24 +65,24 @@ public partial class MenuScript : MonoBehaviour {
                 c15.GetComponent<Text>().text = countryIOC[TeamsData[PlayerPrefsX.GetIntArray("ustTur16Dizisi").ToList()[14]].Takim_id];
                 c16.GetComponent<Text>().text = countryIOC[TeamsData[PlayerPrefsX.GetIntArray("ustTur16Dizisi").ToList()[15]].Takim_id];
 
-                // First-round flags are indexed by the entries of the ustTur16Dizisi field
-                // directly, not through TeamsData. Later rounds index bayrak by Takim_id instead.
-                c1Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[0]];
-                c2Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[1]];
-                c3Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[2]];
-                c4Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[3]];
-                c5Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[4]];
-                c6Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[5]];
-                c7Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[6]];
-                c8Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[7]];
-                c9Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[8]];
-                c10Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[9]];
-                c11Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[10]];
-                c12Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[11]];
-                c13Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[12]];
-                c14Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[13]];
-                c15Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[14]];
-                c16Flag.GetComponent<Image>().sprite = bayrak[ustTur16Dizisi[15]];
+                // First-round flags read the ustTur16Dizisi field and, like the labels and the later
+                // rounds, index bayrak by that entry's Takim_id.
+                c1Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[0]].Takim_id];
+                c2Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[1]].Takim_id];
+                c3Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[2]].Takim_id];
+                c4Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[3]].Takim_id];
+                c5Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[4]].Takim_id];
+                c6Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[5]].Takim_id];
+                c7Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[6]].Takim_id];
+                c8Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[7]].Takim_id];
+                c9Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[8]].Takim_id];
+                c10Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[9]].Takim_id];
+                c11Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[10]].Takim_id];
+                c12Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[11]].Takim_id];
+                c13Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[12]].Takim_id];
+                c14Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[13]].Takim_id];
+                c15Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[14]].Takim_id];
+                c16Flag.GetComponent<Image>().sprite = bayrak[TeamsData[ustTur16Dizisi[15]].Takim_id];
 
                 // All sixteen first-round flags are shown unconditionally, whether or not any
                 // match has been played.

@@ -36,12 +36,14 @@ public partial class MenuScript : MonoBehaviour {
 	/// </summary>
 	public int[] secilmisUlkeDizisi,ustTur16Dizisi,ustTur8Dizisi,ustTur4Dizisi,ustTur2Dizisi;
 	/// <summary>
-	/// This holds 25 codes, and entries are found by position. Inserting or reordering a code
-	/// shifts every index after it. Because the field is public and serialized, a value saved in
-	/// the scene replaces this initializer, so editing the list here may not change what runs.
+	/// This holds 48 codes, one for each Takim_id in the order of the team list, and entries are
+	/// found by position. Inserting or reordering a code shifts every index after it. Because the
+	/// field is public and serialized, a value saved in the scene replaces this initializer, so
+	/// editing the list here may not change what runs.
 	/// </summary>
 	public string [] countryIOC = new string [] {
-		"AUS","ARG","BEL","BRA","CAN","CHI","COL","CRC","CRO","DEN","ECU","EGY","FRA","GER","ICE","ITA","MEX","NGR","PAR","POR","PER","ENG","USA","WAL","USA"
+		"ALG","ARG","AUS","AUT","BEL","BRA","CMR","CAN","CHI","CHN","COL","CRC","CIV","CRO","CZE","DEN","ECU","GBR","FRA","GER","GHA","HUN","ICE","IRN",
+		"ITA","JPN","MEX","NED","NGR","NIR","PAR","PER","POL","POR","IRL","ROU","RUS","SVK","RSA","KOR","ESP","SWE","SUI","TUR","UKR","URU","USA","WAL"
 	};
 	public Sprite [] bayrak;
 	public GameObject endLostCountryName,endLostFlag,endWinountryName,endWinFlag,win,lost;

@@ -13,7 +13,7 @@ public partial class gameScript : MonoBehaviour
 
     /// <summary>
     /// Colours the player's country green on the win, defeat and draw screens. The country code is
-    /// read from secilmisUlkeDizisi[31] and looked up in countryIOC.
+    /// looked up in countryIOC by the Takim_id of the gamesData entry at secilmisUlkeDizisi[31].
     /// </summary>
     public void dunyaKupasiMacSonuEkraniIsmiSariYap()
     {
@@ -28,29 +28,29 @@ public partial class gameScript : MonoBehaviour
 
         // The else-if means only one side per screen turns green, with the left side checked
         // first.
-        if (winLeftCountryName.GetComponent<Text>().text == countryIOC[secilmisUlkeDizisi[31]])
+        if (winLeftCountryName.GetComponent<Text>().text == countryIOC[gamesData[secilmisUlkeDizisi[31]].Takim_id])
         {
             winLeftCountryName.GetComponent<Text>().color = Color.green;
         }
-        else if (winRightCountryName.GetComponent<Text>().text == countryIOC[secilmisUlkeDizisi[31]])
+        else if (winRightCountryName.GetComponent<Text>().text == countryIOC[gamesData[secilmisUlkeDizisi[31]].Takim_id])
         {
             winRightCountryName.GetComponent<Text>().color = Color.green;
         }
 
-        if (defeatLeftCountryName.GetComponent<Text>().text == countryIOC[secilmisUlkeDizisi[31]])
+        if (defeatLeftCountryName.GetComponent<Text>().text == countryIOC[gamesData[secilmisUlkeDizisi[31]].Takim_id])
         {
             defeatLeftCountryName.GetComponent<Text>().color = Color.green;
         }
-        else if (defeatRightCountryName.GetComponent<Text>().text == countryIOC[secilmisUlkeDizisi[31]])
+        else if (defeatRightCountryName.GetComponent<Text>().text == countryIOC[gamesData[secilmisUlkeDizisi[31]].Takim_id])
         {
             defeatRightCountryName.GetComponent<Text>().color = Color.green;
         }
 
-        if (drawLeftCountryName.GetComponent<Text>().text == countryIOC[secilmisUlkeDizisi[31]])
+        if (drawLeftCountryName.GetComponent<Text>().text == countryIOC[gamesData[secilmisUlkeDizisi[31]].Takim_id])
         {
             drawLeftCountryName.GetComponent<Text>().color = Color.green;
         }
-        else if (drawRightCountryName.GetComponent<Text>().text == countryIOC[secilmisUlkeDizisi[31]])
+        else if (drawRightCountryName.GetComponent<Text>().text == countryIOC[gamesData[secilmisUlkeDizisi[31]].Takim_id])
         {
             drawRightCountryName.GetComponent<Text>().color = Color.green;
         }

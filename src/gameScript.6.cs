@@ -49,11 +49,11 @@ public partial class gameScript : MonoBehaviour
     {
         scoreTableLeftCountryName.GetComponent<Text>().color = Color.white;
         scoreTableRightCountryName.GetComponent<Text>().color = Color.white;
-        if (scoreTableLeftCountryName.GetComponent<Text>().text == countryIOC[secilmisUlkeDizisi[31]])
+        if (scoreTableLeftCountryName.GetComponent<Text>().text == countryIOC[gamesData[secilmisUlkeDizisi[31]].Takim_id])
         {
             scoreTableLeftCountryName.GetComponent<Text>().color = Color.green;
         }
-        else if (scoreTableRightCountryName.GetComponent<Text>().text == countryIOC[secilmisUlkeDizisi[31]])
+        else if (scoreTableRightCountryName.GetComponent<Text>().text == countryIOC[gamesData[secilmisUlkeDizisi[31]].Takim_id])
         {
             scoreTableRightCountryName.GetComponent<Text>().color = Color.green;
         }
@@ -63,11 +63,11 @@ public partial class gameScript : MonoBehaviour
     {
         scoreTableLeftCountryName.GetComponent<Text>().color = Color.white;
         scoreTableRightCountryName.GetComponent<Text>().color = Color.white;
-        if (scoreTableLeftCountryName.GetComponent<Text>().text == countryIOC[leageDizisi[17]])
+        if (scoreTableLeftCountryName.GetComponent<Text>().text == countryIOC[gamesLeagueData[leageDizisi[17]].Takim_id])
         {
             scoreTableLeftCountryName.GetComponent<Text>().color = Color.green;
         }
-        else if (scoreTableRightCountryName.GetComponent<Text>().text == countryIOC[leageDizisi[17]])
+        else if (scoreTableRightCountryName.GetComponent<Text>().text == countryIOC[gamesLeagueData[leageDizisi[17]].Takim_id])
         {
             scoreTableRightCountryName.GetComponent<Text>().color = Color.green;
         }
