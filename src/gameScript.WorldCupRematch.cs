@@ -49,7 +49,7 @@ public partial class gameScript : MonoBehaviour {
                     // ArgumentOutOfRangeException before anything is written for this team. Slot 0
                     // is never read back: it is always rewritten with the id used to build the
                     // key, so a stale id in slot 0 gets replaced here.
-                    int[] imkansızAHskor11a2 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -62,12 +62,12 @@ public partial class gameScript : MonoBehaviour {
                     // stays set, so another call would subtract again. Nothing clamps at zero: a
                     // slot already at 0 is saved as -1, and a slot 1 below 3 goes negative on the
                     // opponent side.
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a2);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                   
                     // Group 0: 4 * 0 + 0 = 0. Only slots 1 and 3 change here; slots 2, 4 and 5 are
                     // copied as they are.
-                    int[] imkansızAHskor11b2 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[0],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[0]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[0]].Takim_adi).ToList()[2] ,
@@ -77,13 +77,13 @@ public partial class gameScript : MonoBehaviour {
                     };
                     // Saved under the same key it was read from, so the next read of this team
                     // sees the reduced counters.
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[0]].Takim_adi,imkansızAHskor11b2);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[0]].Takim_adi,rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 1)
                 {
                     // Same change for index 31 as in group 0, since only slot 4 drops by 1.
                     // mygroupId only decides which opponent is reduced next.
-                    int[] imkansızAHskor11a3 =
+                    int[] takimim =
                     {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
@@ -92,11 +92,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a3);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                     
                     // Group 1: 4 * 1 + 0 = 4.
-                    int[] imkansızAHskor11b3 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[4]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[4]].Takim_adi).ToList()[2] ,
@@ -104,10 +104,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[4]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[4]].Takim_adi).ToList()[5] 
                     };
-		            PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[4]].Takim_adi, imkansızAHskor11b3);
+		            PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[4]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 2) {
-                    int[] imkansızAHskor11a4 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -115,11 +115,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a4);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 2: 4 * 2 + 0 = 8.
-                    int[] imkansızAHskor11b4 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[8],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[8]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[8]].Takim_adi).ToList()[2] ,
@@ -127,10 +127,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[8]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[8]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[8]].Takim_adi, imkansızAHskor11b4);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[8]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 3) {
-                    int[] imkansızAHskor11a5 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -138,13 +138,13 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a5);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
     
 	
 		             
                     // Group 3: 4 * 3 + 0 = 12.
-                    int[] imkansızAHskor11b5 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[12],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[12]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[12]].Takim_adi).ToList()[2] ,
@@ -152,12 +152,12 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[12]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[12]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[12]].Takim_adi, imkansızAHskor11b5);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[12]].Takim_adi, rakip);
 
 
                 } 
                 else if (PlayerPrefs.GetInt("mygroupId") == 4) {
-                    int[] imkansızAHskor11a6 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -165,11 +165,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a6);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 4: 4 * 4 + 0 = 16.
-                    int[] imkansızAHskor11b6 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[16],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[16]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[16]].Takim_adi).ToList()[2] ,
@@ -177,10 +177,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[16]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[16]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[16]].Takim_adi, imkansızAHskor11b6);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[16]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 5) {
-                    int[] imkansızAHskor11a7 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -188,12 +188,12 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a7);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
               
 		            
                     // Group 5: 4 * 5 + 0 = 20.
-                    int[] imkansızAHskor11b7 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[20],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[20]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[20]].Takim_adi).ToList()[2] ,
@@ -201,10 +201,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[20]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[20]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[20]].Takim_adi, imkansızAHskor11b7);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[20]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 6) {
-                    int[] imkansızAHskor11a8 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -212,11 +212,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a8);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
               
                     // Group 6: 4 * 6 + 0 = 24.
-                    int[] imkansızAHskor11b8 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[24],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[24]].Takim_adi).ToList()[1] - 3,
                        PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[24]].Takim_adi).ToList()[2] ,
@@ -224,11 +224,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[24]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[24]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[24]].Takim_adi, imkansızAHskor11b8);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[24]].Takim_adi, rakip);
 
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 7) {
-                    int[] imkansızAHskor11a9 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -236,12 +236,12 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a9);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                  
 		             
                     // Group 7: 4 * 7 + 0 = 28, the last opponent slot before index 31.
-                    int[] imkansızAHskor11b9 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[28],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[28]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[28]].Takim_adi).ToList()[2] ,
@@ -249,7 +249,7 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[28]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[28]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[28]].Takim_adi, imkansızAHskor11b9);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[28]].Takim_adi, rakip);
                 }
             }
             else if (PlayerPrefs.GetInt("sonuc") == 2) {
@@ -259,7 +259,7 @@ public partial class gameScript : MonoBehaviour {
                 if (PlayerPrefs.GetInt("mygroupId") == 0) {
                     // The team at index 31 gets exactly the same subtraction as its opponent
                     // below.
-                    int[] imkansızAHskor11a12 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -267,12 +267,12 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a12);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     
                     // Group 0 opponent, index 0.
-                    int[] imkansızAHskor11b12 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[0],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[0]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[0]].Takim_adi).ToList()[2],
@@ -280,12 +280,12 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[0]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[0]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[0]].Takim_adi, imkansızAHskor11b12);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[0]].Takim_adi, rakip);
                 
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 1)
                 {
-                    int[] imkansızAHskor11a13 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -293,11 +293,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a13);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 1 opponent, index 4.
-                    int[] imkansızAHskor11b13 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[4]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[4]].Takim_adi).ToList()[2],
@@ -305,11 +305,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[4]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[4]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[4]].Takim_adi, imkansızAHskor11b13);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[4]].Takim_adi, rakip);
                 
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 2) {
-                    int[] imkansızAHskor11a14 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -317,11 +317,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a14);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 2 opponent, index 8.
-                    int[] imkansızAHskor11b14 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[8],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[8]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[8]].Takim_adi).ToList()[2],
@@ -329,10 +329,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[8]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[8]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[8]].Takim_adi, imkansızAHskor11b14);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[8]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 3) {
-                    int[] imkansızAHskor11a15 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -340,12 +340,12 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a15);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                
               
                 
                     // Group 3 opponent, index 12.
-                    int[] imkansızAHskor11b15 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[12],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[12]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[12]].Takim_adi).ToList()[2],
@@ -353,10 +353,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[12]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[12]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[12]].Takim_adi, imkansızAHskor11b15);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[12]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 4) {
-                    int[] imkansızAHskor11a16 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -364,11 +364,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a16);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 4 opponent, index 16.
-                    int[] imkansızAHskor11b16 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[16],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[16]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[16]].Takim_adi).ToList()[2],
@@ -376,10 +376,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[16]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[16]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[16]].Takim_adi, imkansızAHskor11b16);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[16]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 5) {
-                    int[] imkansızAHskor11a17 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -387,11 +387,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a17);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 5 opponent, index 20.
-                    int[] imkansızAHskor11b17 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[20],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[20]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[20]].Takim_adi).ToList()[2],
@@ -399,10 +399,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[20]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[20]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[20]].Takim_adi,imkansızAHskor11b17);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[20]].Takim_adi,rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 6) {
-                    int[] imkansızAHskor11a18 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -410,11 +410,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a18);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 6 opponent, index 24.
-                    int[] imkansızAHskor11b18 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[24],
                        PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[24]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[24]].Takim_adi).ToList()[2],
@@ -422,11 +422,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[24]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[24]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[24]].Takim_adi, imkansızAHskor11b18);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[24]].Takim_adi, rakip);
 
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 7) {
-                    int[] imkansızAHskor11a19 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -434,11 +434,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor11a19);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 7 opponent, index 28.
-                    int[] imkansızAHskor11b19 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[28],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[28]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[28]].Takim_adi).ToList()[2],
@@ -446,7 +446,7 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[28]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[28]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[28]].Takim_adi, imkansızAHskor11b19);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[28]].Takim_adi, rakip);
                 }
             }
             
@@ -468,7 +468,7 @@ public partial class gameScript : MonoBehaviour {
                 if (PlayerPrefs.GetInt("mygroupId") == 0) {
 
                     // Only slot 4 of the team at index 31 drops, as in match 1.
-                    int[] imkansızAHskor21a1 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -476,13 +476,13 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor21a1);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     
                     // Opponent at index 1 loses 3 from slot 1 and 1 from slot 3. Example: [9, 6,
                     // 2, 2, 0, 3] becomes [9, 3, 2, 1, 0, 3].
-                    int[] imkansızAHskor21b1 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[1]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[1]].Takim_adi).ToList()[2] ,
@@ -490,11 +490,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[1]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[1]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[1]].Takim_adi, imkansızAHskor21b1);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[1]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 1)
                 {
-                    int[] imkansızAHskor21a2 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -502,11 +502,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor21a2);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 1: 4 * 1 + 1 = 5.
-                    int[] imkansızAHskor21b2 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[5],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[5]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[5]].Takim_adi).ToList()[2] ,
@@ -514,10 +514,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[5]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[5]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[5]].Takim_adi, imkansızAHskor21b2);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[5]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 2) {
-                    int[] imkansızAHskor21a3 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -525,11 +525,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor21a3);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 2: 4 * 2 + 1 = 9.
-                    int[] imkansızAHskor21b3 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[9],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[9]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[9]].Takim_adi).ToList()[2] ,
@@ -537,10 +537,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[9]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[9]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[9]].Takim_adi, imkansızAHskor21b3);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[9]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 3) {
-                    int[] imkansızAHskor21a4 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -548,11 +548,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor21a4);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 3: 4 * 3 + 1 = 13.
-                    int[] imkansızAHskor21b4 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[13],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[13]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[13]].Takim_adi).ToList()[2] ,
@@ -560,10 +560,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[13]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[13]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[13]].Takim_adi, imkansızAHskor21b4);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[13]].Takim_adi, rakip);
                 } 
                 else if (PlayerPrefs.GetInt("mygroupId") == 4) {
-                    int[] imkansızAHskor21a5 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -571,11 +571,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor21a5);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 4: 4 * 4 + 1 = 17.
-                    int[] imkansızAHskor21b5 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[17],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[17]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[17]].Takim_adi).ToList()[2] ,
@@ -583,10 +583,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[17]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[17]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[17]].Takim_adi,imkansızAHskor21b5);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[17]].Takim_adi,rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 5) {
-                    int[] imkansızAHskor21a6 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -594,11 +594,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor21a6);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 5: 4 * 5 + 1 = 21.
-                    int[] imkansızAHskor21b6 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[21],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[21]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[21]].Takim_adi).ToList()[2] ,
@@ -606,10 +606,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[21]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[21]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[21]].Takim_adi, imkansızAHskor21b6);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[21]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 6) {
-                    int[] imkansızAHskor21a7 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -617,11 +617,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor21a7);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                     
                     // Group 6: 4 * 6 + 1 = 25.
-                    int[] imkansızAHskor21b7 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[25],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[25]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[25]].Takim_adi).ToList()[2] ,
@@ -629,11 +629,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[25]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[25]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[25]].Takim_adi, imkansızAHskor21b7);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[25]].Takim_adi, rakip);
 
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 7) {
-                    int[] imkansızAHskor21a8 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -641,11 +641,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor21a8);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                     
                     // Group 7: 4 * 7 + 1 = 29.
-                    int[] imkansızAHskor21b8 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[29],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[29]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[29]].Takim_adi).ToList()[2] ,
@@ -653,7 +653,7 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[29]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[29]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[29]].Takim_adi, imkansızAHskor21b8);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[29]].Takim_adi, rakip);
                 }
             }
             else if (PlayerPrefs.GetInt("sonuc") == 2) {
@@ -661,7 +661,7 @@ public partial class gameScript : MonoBehaviour {
                 if (PlayerPrefs.GetInt("mygroupId") == 0) {
                     // Same subtraction for index 31 in every group of this branch; the local names
                     // do not follow group order.
-                    int[] imkansızAHskor21a16 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -669,11 +669,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor21a16);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                    
                     // Group 0 opponent, index 1.
-                    int[] imkansızAHskor21b16 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[1]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[1]].Takim_adi).ToList()[2] ,
@@ -681,11 +681,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[1]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[1]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[1]].Takim_adi,imkansızAHskor21b16);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[1]].Takim_adi,rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 1)
                 {
-                    int[] imkansızAHskor21a9 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -693,11 +693,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi,imkansızAHskor21a9);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi,takimim);
                     
                 
                     // Group 1 opponent, index 5.
-                    int[] imkansızAHskor21b9 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[5],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[5]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[5]].Takim_adi).ToList()[2] ,
@@ -705,10 +705,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[5]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[5]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[5]].Takim_adi, imkansızAHskor21b9);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[5]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 2) {
-                    int[] imkansızAHskor21a10 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -716,11 +716,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor21a10);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 2 opponent, index 9.
-                    int[] imkansızAHskor21b10 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[9],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[9]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[9]].Takim_adi).ToList()[2] ,
@@ -728,10 +728,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[9]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[9]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[9]].Takim_adi, imkansızAHskor21b10);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[9]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 3) {
-                    int[] imkansızAHskor21a11 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -739,11 +739,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor21a11);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 3 opponent, index 13.
-                    int[] imkansızAHskor21b11 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[13],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[13]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[13]].Takim_adi).ToList()[2] ,
@@ -751,10 +751,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[13]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[13]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[13]].Takim_adi, imkansızAHskor21b11);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[13]].Takim_adi, rakip);
                 } 
                 else if (PlayerPrefs.GetInt("mygroupId") == 4) {
-                    int[] imkansızAHskor21a12 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -762,11 +762,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor21a12);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 4 opponent, index 17.
-                    int[] imkansızAHskor21b12 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[17],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[17]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[17]].Takim_adi).ToList()[2] ,
@@ -774,10 +774,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[17]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[17]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[17]].Takim_adi, imkansızAHskor21b12);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[17]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 5) {
-                    int[] imkansızAHskor21a13 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -785,11 +785,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor21a13);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 5 opponent, index 21.
-                    int[] imkansızAHskor21b13 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[21],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[21]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[21]].Takim_adi).ToList()[2] ,
@@ -797,10 +797,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[21]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[21]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[21]].Takim_adi,imkansızAHskor21b13);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[21]].Takim_adi,rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 6) {
-                    int[] imkansızAHskor21a14 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -808,11 +808,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor21a14);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 6 opponent, index 25.
-                    int[] imkansızAHskor21b14 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[25],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[25]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[25]].Takim_adi).ToList()[2] ,
@@ -820,11 +820,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[25]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[25]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[25]].Takim_adi, imkansızAHskor21b14);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[25]].Takim_adi, rakip);
 
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 7) {
-                    int[] imkansızAHskor21a15 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -832,11 +832,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi,imkansızAHskor21a15);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi,takimim);
                     
                 
                     // Group 7 opponent, index 29.
-                    int[] imkansızAHskor21b15 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[29],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[29]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[29]].Takim_adi).ToList()[2] ,
@@ -844,7 +844,7 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[29]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[29]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[29]].Takim_adi,imkansızAHskor21b15);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[29]].Takim_adi,rakip);
                 }
             }
             
@@ -862,7 +862,7 @@ public partial class gameScript : MonoBehaviour {
                 // Group 0: 4 * 0 + 2 = 2.
                 if (PlayerPrefs.GetInt("mygroupId") == 0) {
 
-                    int[] imkansızAHskor31a1 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -870,12 +870,12 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor31a1);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     
                     // Opponent at index 2 loses 3 from slot 1 and 1 from slot 3.
-                    int[] imkansızAHskor31b1 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[2],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[2]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[2]].Takim_adi).ToList()[2] ,
@@ -883,11 +883,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[2]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[2]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[2]].Takim_adi, imkansızAHskor31b1);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[2]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 1)
                 {
-                    int[] imkansızAHskor31a2 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -895,11 +895,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor31a2);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 1: 4 * 1 + 2 = 6.
-                    int[] imkansızAHskor31b2 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[6],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[6]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[6]].Takim_adi).ToList()[2] ,
@@ -907,10 +907,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[6]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[6]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[6]].Takim_adi, imkansızAHskor31b2);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[6]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 2) {
-                    int[] imkansızAHskor31a3 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -918,11 +918,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor31a3);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 2: 4 * 2 + 2 = 10.
-                    int[] imkansızAHskor31b3 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[10],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[10]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[10]].Takim_adi).ToList()[2] ,
@@ -930,10 +930,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[10]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[10]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[10]].Takim_adi, imkansızAHskor31b3);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[10]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 3) {
-                    int[] imkansızAHskor31a4 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -941,11 +941,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor31a4);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 3: 4 * 3 + 2 = 14.
-                    int[] imkansızAHskor31b4 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[14],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[14]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[14]].Takim_adi).ToList()[2] ,
@@ -953,10 +953,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[14]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[14]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[14]].Takim_adi, imkansızAHskor31b4);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[14]].Takim_adi, rakip);
                 } 
                 else if (PlayerPrefs.GetInt("mygroupId") == 4) {
-                    int[] imkansızAHskor31a5 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -964,11 +964,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor31a5);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 4: 4 * 4 + 2 = 18.
-                    int[] imkansızAHskor31b5 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[18],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[18]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[18]].Takim_adi).ToList()[2] ,
@@ -976,10 +976,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[18]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[18]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[18]].Takim_adi,imkansızAHskor31b5);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[18]].Takim_adi,rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 5) {
-                    int[] imkansızAHskor31a6 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -987,11 +987,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor31a6);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 5: 4 * 5 + 2 = 22.
-                    int[] imkansızAHskor31b6 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[22],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[22]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[22]].Takim_adi).ToList()[2] ,
@@ -999,10 +999,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[22]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[22]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[22]].Takim_adi, imkansızAHskor31b6);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[22]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 6) {
-                    int[] imkansızAHskor31a7 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -1010,11 +1010,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor31a7);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 6: 4 * 6 + 2 = 26.
-                    int[] imkansızAHskor31b7 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[26],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[26]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[26]].Takim_adi).ToList()[2] ,
@@ -1022,11 +1022,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[26]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[26]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[26]].Takim_adi, imkansızAHskor31b7);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[26]].Takim_adi, rakip);
 
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 7) {
-                    int[] imkansızAHskor31a8 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -1034,11 +1034,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5]
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor31a8);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 7: 4 * 7 + 2 = 30, right below index 31.
-                    int[] imkansızAHskor31b8 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[30],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[30]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[30]].Takim_adi).ToList()[2] ,
@@ -1046,13 +1046,13 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[30]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[30]].Takim_adi).ToList()[5] 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[30]].Takim_adi, imkansızAHskor31b8);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[30]].Takim_adi, rakip);
                 }
             }
             else if (PlayerPrefs.GetInt("sonuc") == 2) {
                 // sonuc 2 for match 3: both teams lose 1 from slot 1 and 1 from slot 5.
                 if (PlayerPrefs.GetInt("mygroupId") == 0) {
-                    int[] imkansızAHskor31a9 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -1060,11 +1060,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor31a9);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 0 opponent, index 2.
-                    int[] imkansızAHskor31b9 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[2],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[2]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[2]].Takim_adi).ToList()[2] ,
@@ -1072,11 +1072,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[2]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[2]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[2]].Takim_adi, imkansızAHskor31b9);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[2]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 1)
                 {
-                    int[] imkansızAHskor31a10 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -1084,11 +1084,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor31a10);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 1 opponent, index 6.
-                    int[] imkansızAHskor31b10 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[6],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[6]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[6]].Takim_adi).ToList()[2] ,
@@ -1096,10 +1096,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[6]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[6]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[6]].Takim_adi, imkansızAHskor31b10);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[6]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 2) {
-                    int[] imkansızAHskor31a11 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -1107,11 +1107,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor31a11);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 2 opponent, index 10.
-                    int[] imkansızAHskor31b11 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[10],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[10]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[10]].Takim_adi).ToList()[2] ,
@@ -1119,10 +1119,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[10]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[10]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[10]].Takim_adi, imkansızAHskor31b11);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[10]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 3) {
-                    int[] imkansızAHskor31a12 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -1130,11 +1130,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor31a12);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 3 opponent, index 14.
-                    int[] imkansızAHskor31b12 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[14],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[14]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[14]].Takim_adi).ToList()[2] ,
@@ -1142,10 +1142,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[14]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[14]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[14]].Takim_adi, imkansızAHskor31b12);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[14]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 4) {
-                    int[] imkansızAHskor31a13 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -1153,11 +1153,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor31a13);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 4 opponent, index 18.
-                    int[] imkansızAHskor31b13 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[18],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[18]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[18]].Takim_adi).ToList()[2] ,
@@ -1165,10 +1165,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[18]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[18]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[18]].Takim_adi, imkansızAHskor31b13);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[18]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 5) {
-                    int[] imkansızAHskor31a14 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -1176,11 +1176,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, imkansızAHskor31a14);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi, takimim);
                     
                 
                     // Group 5 opponent, index 22.
-                    int[] imkansızAHskor31b14 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[22],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[22]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[22]].Takim_adi).ToList()[2] ,
@@ -1188,10 +1188,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[22]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[22]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[22]].Takim_adi, imkansızAHskor31b14);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[22]].Takim_adi, rakip);
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 6) {
-                    int[] imkansızAHskor31a15 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -1199,11 +1199,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi,imkansızAHskor31a15);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi,takimim);
                     
                 
                     // Group 6 opponent, index 26.
-                    int[] imkansızAHskor31b15 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[26],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[26]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[26]].Takim_adi).ToList()[2] ,
@@ -1211,11 +1211,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[26]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[26]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[26]].Takim_adi, imkansızAHskor31b15);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[26]].Takim_adi, rakip);
 
                 }
                 else if (PlayerPrefs.GetInt("mygroupId") == 7) {
-                    int[] imkansızAHskor31a16 = {
+                    int[] takimim = {
                         secilmisUlkeDizisi[31],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[2],
@@ -1223,11 +1223,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi,imkansızAHskor31a16);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[31]].Takim_adi,takimim);
                     
                 
                     // Group 7 opponent, index 30.
-                    int[] imkansızAHskor31b16 = {
+                    int[] rakip = {
                         secilmisUlkeDizisi[30],
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[30]].Takim_adi).ToList()[1] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[30]].Takim_adi).ToList()[2] ,
@@ -1235,7 +1235,7 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[30]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[secilmisUlkeDizisi[30]].Takim_adi).ToList()[5] - 1
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[30]].Takim_adi, imkansızAHskor31b16);
+                    PlayerPrefsX.SetIntArray(gamesData[secilmisUlkeDizisi[30]].Takim_adi, rakip);
                 }
             }
             
@@ -1263,7 +1263,7 @@ public partial class gameScript : MonoBehaviour {
                 // change but the round's flag is still cleared below.
                 if (ustTur16Dizisi[0] == secilmisUlkeDizisi[31]) {
                     // Index 0 holds the team; its partner is index 1.
-                    int[] unityFirebaseIndie0 = {
+                    int[] takimim = {
                         ustTur16Dizisi[0],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[0]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[0]].Takim_adi).ToList()[2],
@@ -1273,12 +1273,12 @@ public partial class gameScript : MonoBehaviour {
                     };
                     // The key comes from the id just copied into slot 0, which is the same key
                     // read above.
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie0[0]].Takim_adi,unityFirebaseIndie0);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi,takimim);
                     
                 
                     // Partner of index 0 takes the 3 off slot 1 and the 1 off slot 3. Example:
                     // [20, 9, 3, 3, 1, 2] becomes [20, 6, 3, 2, 1, 2].
-                    int[] unityFirebaseIndie1 = {
+                    int[] rakip = {
                         ustTur16Dizisi[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[1]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[1]].Takim_adi).ToList()[2] ,
@@ -1286,13 +1286,13 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[1]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[1]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie1[0]].Takim_adi, unityFirebaseIndie1);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                 }
                 else if (ustTur16Dizisi[1] == secilmisUlkeDizisi[31]) {
                     // Index 1 holds the team, so its partner is index 0 and is written first here.
                     // Each key gets a single write, so the order between the two has no effect on
                     // the result.
-                    int[] unityFirebaseIndie0 = {
+                    int[] rakip = {
                         ustTur16Dizisi[0],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[0]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[0]].Takim_adi).ToList()[2] ,
@@ -1300,11 +1300,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[0]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[0]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie0[0]].Takim_adi, unityFirebaseIndie0);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                     
                 
                     // The team at index 1 loses only 1 from slot 4.
-                    int[] unityFirebaseIndie1 = {
+                    int[] takimim = {
                         ustTur16Dizisi[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[1]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[1]].Takim_adi).ToList()[2] ,
@@ -1312,11 +1312,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[1]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[1]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie1[0]].Takim_adi, unityFirebaseIndie1);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                 }
                 else if (ustTur16Dizisi[2] == secilmisUlkeDizisi[31]) {
                     // Index 2 holds the team; partner index 3.
-                    int[] unityFirebaseIndie2 = {
+                    int[] takimim = {
                         ustTur16Dizisi[2],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[2]].Takim_adi).ToList()[1] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[2]].Takim_adi).ToList()[2] ,
@@ -1324,10 +1324,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[2]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[2]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie2[0]].Takim_adi, unityFirebaseIndie2);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                     
                 
-                    int[] unityFirebaseIndie3 = {
+                    int[] rakip = {
                         ustTur16Dizisi[3],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[3]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[3]].Takim_adi).ToList()[2] ,
@@ -1335,12 +1335,12 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[3]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[3]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie3[0]].Takim_adi, unityFirebaseIndie3);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                 }
                 else if (ustTur16Dizisi[3] == secilmisUlkeDizisi[31]) {
                     // Index 3 holds the team; partner index 2 takes the slot 1 and slot 3
                     // reduction.
-                    int[] unityFirebaseIndie2 = {
+                    int[] rakip = {
                         ustTur16Dizisi[2],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[2]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[2]].Takim_adi).ToList()[2] ,
@@ -1348,10 +1348,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[2]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[2]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie2[0]].Takim_adi, unityFirebaseIndie2);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                     
                 
-                    int[] unityFirebaseIndie3 = {
+                    int[] takimim = {
                         ustTur16Dizisi[3],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[3]].Takim_adi).ToList()[1] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[3]].Takim_adi).ToList()[2] ,
@@ -1359,11 +1359,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[3]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[3]].Takim_adi).ToList()[5] , 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie3[0]].Takim_adi, unityFirebaseIndie3);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                 }
                 else if (ustTur16Dizisi[4] == secilmisUlkeDizisi[31]) {
                     // Index 4 holds the team; partner index 5.
-                    int[] unityFirebaseIndie4 = {
+                    int[] takimim = {
                         ustTur16Dizisi[4],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[4]].Takim_adi).ToList()[1] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[4]].Takim_adi).ToList()[2] ,
@@ -1371,10 +1371,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[4]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[4]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie4[0]].Takim_adi, unityFirebaseIndie4);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                     
                 
-                    int[] unityFirebaseIndie5 = {
+                    int[] rakip = {
                         ustTur16Dizisi[5],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[5]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[5]].Takim_adi).ToList()[2] ,
@@ -1382,11 +1382,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[5]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[5]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie5[0]].Takim_adi, unityFirebaseIndie5);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                 }
                 else if (ustTur16Dizisi[5] == secilmisUlkeDizisi[31]) {
                     // Index 5 holds the team; partner index 4.
-                    int[] unityFirebaseIndie4 = {
+                    int[] rakip = {
                         ustTur16Dizisi[4],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[4]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[4]].Takim_adi).ToList()[2] ,
@@ -1394,10 +1394,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[4]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[4]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie4[0]].Takim_adi, unityFirebaseIndie4);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                     
                 
-                    int[] unityFirebaseIndie5 = {
+                    int[] takimim = {
                         ustTur16Dizisi[5],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[5]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[5]].Takim_adi).ToList()[2] ,
@@ -1405,11 +1405,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[5]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[5]].Takim_adi).ToList()[5],
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie5[0]].Takim_adi, unityFirebaseIndie5);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                 }
                 else if (ustTur16Dizisi[6] == secilmisUlkeDizisi[31]) {
                     // Index 6 holds the team; partner index 7.
-                    int[] unityFirebaseIndie6 = {
+                    int[] takimim = {
                         ustTur16Dizisi[6],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[6]].Takim_adi).ToList()[1] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[6]].Takim_adi).ToList()[2] ,
@@ -1417,10 +1417,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[6]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[6]].Takim_adi).ToList()[5] , 
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie6[0]].Takim_adi, unityFirebaseIndie6);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                     
                 
-                    int[] unityFirebaseIndie7 = {
+                    int[] rakip = {
                         ustTur16Dizisi[7],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[7]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[7]].Takim_adi).ToList()[2] ,
@@ -1428,11 +1428,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[7]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[7]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie7[0]].Takim_adi, unityFirebaseIndie7);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                 }
                 else if (ustTur16Dizisi[7] == secilmisUlkeDizisi[31]) {
                     // Index 7 holds the team; partner index 6.
-                    int[] unityFirebaseIndie6 = {
+                    int[] rakip = {
                         ustTur16Dizisi[6],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[6]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[6]].Takim_adi).ToList()[2] ,
@@ -1440,10 +1440,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[6]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[6]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie6[0]].Takim_adi, unityFirebaseIndie6);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                     
                 
-                    int[] unityFirebaseIndie7 = {
+                    int[] takimim = {
                         ustTur16Dizisi[7],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[7]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[7]].Takim_adi).ToList()[2] ,
@@ -1451,11 +1451,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[7]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[7]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie7[0]].Takim_adi, unityFirebaseIndie7);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                 }
                 else if (ustTur16Dizisi[8] == secilmisUlkeDizisi[31]) {
                     // Index 8 holds the team; partner index 9.
-                    int[] unityFirebaseIndie8 = {
+                    int[] takimim = {
                         ustTur16Dizisi[8],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[8]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[8]].Takim_adi).ToList()[2],
@@ -1463,10 +1463,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[8]].Takim_adi).ToList()[4] -1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[8]].Takim_adi).ToList()[5],
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie8[0]].Takim_adi, unityFirebaseIndie8);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                     
                 
-                    int[] unityFirebaseIndie9 = {
+                    int[] rakip = {
                         ustTur16Dizisi[9],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[9]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[9]].Takim_adi).ToList()[2],
@@ -1474,13 +1474,13 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[9]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[9]].Takim_adi).ToList()[5],
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie9[0]].Takim_adi, unityFirebaseIndie9);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                 }
                 else if (ustTur16Dizisi[9] == secilmisUlkeDizisi[31]) {
 				   
                     // Index 9 holds the team; partner index 8. The "-0" terms leave those slots
                     // unchanged.
-                    int[] unityFirebaseIndie8 = {
+                    int[] rakip = {
                         ustTur16Dizisi[8],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[8]].Takim_adi).ToList()[1]-3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[8]].Takim_adi).ToList()[2]-0,
@@ -1488,10 +1488,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[8]].Takim_adi).ToList()[4]-0,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[8]].Takim_adi).ToList()[5]-0,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie8[0]].Takim_adi, unityFirebaseIndie8);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                     
                 
-                    int[] unityFirebaseIndie9 = {
+                    int[] takimim = {
                         ustTur16Dizisi[9],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[9]].Takim_adi).ToList()[1]-0,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[9]].Takim_adi).ToList()[2]-0,
@@ -1499,12 +1499,12 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[9]].Takim_adi).ToList()[4]-1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[9]].Takim_adi).ToList()[5]-0,				    
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie9[0]].Takim_adi, unityFirebaseIndie9);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                 }
                 else if (ustTur16Dizisi[10] == secilmisUlkeDizisi[31]) {
                    
                     // Index 10 holds the team; partner index 11.
-                    int[] unityFirebaseIndie10 = {
+                    int[] takimim = {
                         ustTur16Dizisi[10],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[10]].Takim_adi).ToList()[1]-0,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[10]].Takim_adi).ToList()[2]-0,
@@ -1512,10 +1512,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[10]].Takim_adi).ToList()[4]-1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[10]].Takim_adi).ToList()[5]-0,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie10[0]].Takim_adi, unityFirebaseIndie10);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                     
                 
-                    int[] unityFirebaseIndie11 = {
+                    int[] rakip = {
                         ustTur16Dizisi[11],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[11]].Takim_adi).ToList()[1]-3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[11]].Takim_adi).ToList()[2]-0,
@@ -1523,11 +1523,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[11]].Takim_adi).ToList()[4]-0,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[11]].Takim_adi).ToList()[5]-0,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie11[0]].Takim_adi, unityFirebaseIndie11);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                 }
                 else if (ustTur16Dizisi[11] == secilmisUlkeDizisi[31]) {
                     // Index 11 holds the team; partner index 10.
-                    int[] unityFirebaseIndie10 = {
+                    int[] rakip = {
                         ustTur16Dizisi[10],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[10]].Takim_adi).ToList()[1]-3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[10]].Takim_adi).ToList()[2]-0,
@@ -1535,10 +1535,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[10]].Takim_adi).ToList()[4]-0,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[10]].Takim_adi).ToList()[5]-0,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie10[0]].Takim_adi, unityFirebaseIndie10);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                     
                 
-                    int[] unityFirebaseIndie11 = {
+                    int[] takimim = {
                         ustTur16Dizisi[11],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[11]].Takim_adi).ToList()[1]-0,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[11]].Takim_adi).ToList()[2]-0,
@@ -1546,12 +1546,12 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[11]].Takim_adi).ToList()[4]-1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[11]].Takim_adi).ToList()[5]-0,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie11[0]].Takim_adi, unityFirebaseIndie11);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                 }
                 else if (ustTur16Dizisi[12] == secilmisUlkeDizisi[31]) {
                    
                     // Index 12 holds the team; partner index 13.
-                    int[] unityFirebaseIndie12 = {
+                    int[] takimim = {
                         ustTur16Dizisi[12],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[12]].Takim_adi).ToList()[1]-0,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[12]].Takim_adi).ToList()[2],
@@ -1559,10 +1559,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[12]].Takim_adi).ToList()[4]-1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[12]].Takim_adi).ToList()[5],
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie12[0]].Takim_adi, unityFirebaseIndie12);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                     
                 
-                    int[] unityFirebaseIndie13 = {
+                    int[] rakip = {
                         ustTur16Dizisi[13],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[13]].Takim_adi).ToList()[1]-3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[13]].Takim_adi).ToList()[2],
@@ -1570,11 +1570,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[13]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[13]].Takim_adi).ToList()[5],
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie13[0]].Takim_adi, unityFirebaseIndie13);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                 }
                 else if (ustTur16Dizisi[13] == secilmisUlkeDizisi[31]) {
                     // Index 13 holds the team; partner index 12.
-                    int[] unityFirebaseIndie12 = {
+                    int[] rakip = {
                         ustTur16Dizisi[12],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[12]].Takim_adi).ToList()[1]-3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[12]].Takim_adi).ToList()[2]-0,
@@ -1582,10 +1582,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[12]].Takim_adi).ToList()[4]-0,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[12]].Takim_adi).ToList()[5]-0,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie12[0]].Takim_adi, unityFirebaseIndie12);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                     
                 
-                    int[] unityFirebaseIndie13 = {
+                    int[] takimim = {
                         ustTur16Dizisi[13],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[13]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[13]].Takim_adi).ToList()[2]-0,
@@ -1593,12 +1593,12 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[13]].Takim_adi).ToList()[4]-1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[13]].Takim_adi).ToList()[5]-0,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie13[0]].Takim_adi, unityFirebaseIndie13);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                 }
                 else if (ustTur16Dizisi[14] == secilmisUlkeDizisi[31]) {
                    
                     // Index 14 holds the team; partner index 15.
-                    int[] unityFirebaseIndie14 = {
+                    int[] takimim = {
                         ustTur16Dizisi[14],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[14]].Takim_adi).ToList()[1]-0,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[14]].Takim_adi).ToList()[2]-0,
@@ -1606,10 +1606,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[14]].Takim_adi).ToList()[4]-1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[14]].Takim_adi).ToList()[5]-0,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie14[0]].Takim_adi, unityFirebaseIndie14);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                     
                 
-                    int[] unityFirebaseIndie15 = {
+                    int[] rakip = {
                         ustTur16Dizisi[15],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[15]].Takim_adi).ToList()[1]-3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[15]].Takim_adi).ToList()[2]-0,
@@ -1617,14 +1617,14 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[15]].Takim_adi).ToList()[4]-0,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[15]].Takim_adi).ToList()[5]-0,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie15[0]].Takim_adi, unityFirebaseIndie15);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
 
                 }
                 else if (ustTur16Dizisi[15] == secilmisUlkeDizisi[31]) {
 
                     // Index 15, the last entry, holds the team; partner index 14. If none of the
                     // 16 tests matched, the chain ends without any write.
-                    int[] unityFirebaseIndie14 = {
+                    int[] rakip = {
                         ustTur16Dizisi[14],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[14]].Takim_adi).ToList()[1]-3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[14]].Takim_adi).ToList()[2]-0,
@@ -1632,10 +1632,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[14]].Takim_adi).ToList()[4]-0,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[14]].Takim_adi).ToList()[5]-0,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie14[0]].Takim_adi, unityFirebaseIndie14);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                     
                 
-                    int[] unityFirebaseIndie15 = {
+                    int[] takimim = {
                         ustTur16Dizisi[15],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[15]].Takim_adi).ToList()[1]-0,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[15]].Takim_adi).ToList()[2]-0,
@@ -1643,7 +1643,7 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[15]].Takim_adi).ToList()[4]-1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur16Dizisi[15]].Takim_adi).ToList()[5]-0,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie15[0]].Takim_adi, unityFirebaseIndie15);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                 }
             }
            
@@ -1666,7 +1666,7 @@ public partial class gameScript : MonoBehaviour {
                 // nothing changes.
                 if (ustTur8Dizisi[0] == secilmisUlkeDizisi[31]) {
                     // Index 0 holds the team; partner index 1.
-                    int[] unityFirebaseIndie0 = {
+                    int[] takimim = {
                         ustTur8Dizisi[0],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[0]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[0]].Takim_adi).ToList()[2],
@@ -1674,10 +1674,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[0]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[0]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie0[0]].Takim_adi, unityFirebaseIndie0);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                     
                 
-                    int[] unityFirebaseIndie1 = {
+                    int[] rakip = {
                         ustTur8Dizisi[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[1]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[1]].Takim_adi).ToList()[2] ,
@@ -1685,11 +1685,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[1]].Takim_adi).ToList()[4],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[1]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie1[0]].Takim_adi, unityFirebaseIndie1);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                 }
                 else if (ustTur8Dizisi[1] == secilmisUlkeDizisi[31]) {
                     // Index 1 holds the team; partner index 0.
-                    int[] unityFirebaseIndie0 = {
+                    int[] rakip = {
                         ustTur8Dizisi[0],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[0]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[0]].Takim_adi).ToList()[2]  ,
@@ -1697,10 +1697,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[0]].Takim_adi).ToList()[4]  ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[0]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie0[0]].Takim_adi, unityFirebaseIndie0);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                     
                 
-                    int[] unityFirebaseIndie1 = {
+                    int[] takimim = {
                         ustTur8Dizisi[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[1]].Takim_adi).ToList()[1] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[1]].Takim_adi).ToList()[2] ,
@@ -1708,11 +1708,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[1]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[1]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie1[0]].Takim_adi, unityFirebaseIndie1);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                 }
                 else if (ustTur8Dizisi[2] == secilmisUlkeDizisi[31]) {
                     // Index 2 holds the team; partner index 3.
-                    int[] unityFirebaseIndie2 = {
+                    int[] takimim = {
                         ustTur8Dizisi[2],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[2]].Takim_adi).ToList()[1] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[2]].Takim_adi).ToList()[2] ,
@@ -1720,10 +1720,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[2]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[2]].Takim_adi).ToList()[5],
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie2[0]].Takim_adi, unityFirebaseIndie2);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                     
                 
-                    int[] unityFirebaseIndie3 = {
+                    int[] rakip = {
                         ustTur8Dizisi[3],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[3]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[3]].Takim_adi).ToList()[2] ,
@@ -1731,11 +1731,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[3]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[3]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie3[0]].Takim_adi, unityFirebaseIndie3);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                 }
                 else if (ustTur8Dizisi[3] == secilmisUlkeDizisi[31]) {
                     // Index 3 holds the team; partner index 2.
-                    int[] unityFirebaseIndie2 = {
+                    int[] rakip = {
                         ustTur8Dizisi[2],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[2]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[2]].Takim_adi).ToList()[2] ,
@@ -1743,10 +1743,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[2]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[2]].Takim_adi).ToList()[5],
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie2[0]].Takim_adi, unityFirebaseIndie2);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                     
                 
-                    int[] unityFirebaseIndie3 = {
+                    int[] takimim = {
                         ustTur8Dizisi[3],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[3]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[3]].Takim_adi).ToList()[2] ,
@@ -1754,12 +1754,12 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[3]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[3]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie3[0]].Takim_adi, unityFirebaseIndie3);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                 }
                 else if (ustTur8Dizisi[4] == secilmisUlkeDizisi[31]) {
                    
                     // Index 4 holds the team; partner index 5.
-                    int[] unityFirebaseIndie4 = {
+                    int[] takimim = {
                         ustTur8Dizisi[4],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[4]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[4]].Takim_adi).ToList()[2] ,
@@ -1767,10 +1767,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[4]].Takim_adi).ToList()[4] -1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[4]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie4[0]].Takim_adi, unityFirebaseIndie4);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                     
                 
-                    int[] unityFirebaseIndie5 = {
+                    int[] rakip = {
                         ustTur8Dizisi[5],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[5]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[5]].Takim_adi).ToList()[2] ,
@@ -1778,11 +1778,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[5]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[5]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie5[0]].Takim_adi, unityFirebaseIndie5);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                 }
                 else if (ustTur8Dizisi[5] == secilmisUlkeDizisi[31]) {
                     // Index 5 holds the team; partner index 4.
-                    int[] unityFirebaseIndie4 = {
+                    int[] rakip = {
                         ustTur8Dizisi[4],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[4]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[4]].Takim_adi).ToList()[2] ,
@@ -1790,10 +1790,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[4]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[4]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie4[0]].Takim_adi, unityFirebaseIndie4);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                     
                 
-                    int[] unityFirebaseIndie5 = {
+                    int[] takimim = {
                         ustTur8Dizisi[5],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[5]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[5]].Takim_adi).ToList()[2] ,
@@ -1801,12 +1801,12 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[5]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[5]].Takim_adi).ToList()[5],
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie5[0]].Takim_adi, unityFirebaseIndie5);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                 }
                 else if (ustTur8Dizisi[6] == secilmisUlkeDizisi[31]) {
                   
                     // Index 6 holds the team; partner index 7.
-                    int[] unityFirebaseIndie6 = {
+                    int[] takimim = {
                         ustTur8Dizisi[6],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[6]].Takim_adi).ToList()[1] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[6]].Takim_adi).ToList()[2] ,
@@ -1814,10 +1814,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[6]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[6]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie6[0]].Takim_adi, unityFirebaseIndie6);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                     
                 
-                    int[] unityFirebaseIndie7 = {
+                    int[] rakip = {
                         ustTur8Dizisi[7],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[7]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[7]].Takim_adi).ToList()[2] ,
@@ -1825,11 +1825,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[7]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[7]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie7[0]].Takim_adi, unityFirebaseIndie7);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                 }
                 else if (ustTur8Dizisi[7] == secilmisUlkeDizisi[31]) {
                     // Index 7 holds the team; partner index 6.
-                    int[] unityFirebaseIndie6 = {
+                    int[] rakip = {
                         ustTur8Dizisi[6],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[6]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[6]].Takim_adi).ToList()[2] ,
@@ -1837,10 +1837,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[6]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[6]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie6[0]].Takim_adi, unityFirebaseIndie6);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                     
                 
-                    int[] unityFirebaseIndie7 = {
+                    int[] takimim = {
                         ustTur8Dizisi[7],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[7]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[7]].Takim_adi).ToList()[2] ,
@@ -1848,7 +1848,7 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[7]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur8Dizisi[7]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie7[0]].Takim_adi, unityFirebaseIndie7);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                 }
                
             }
@@ -1872,7 +1872,7 @@ public partial class gameScript : MonoBehaviour {
                 // as the rounds before.
                 if (ustTur4Dizisi[0] == secilmisUlkeDizisi[31]) {
                     // Index 0 holds the team; partner index 1.
-                    int[] unityFirebaseIndie0 = {
+                    int[] takimim = {
                         ustTur4Dizisi[0],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[0]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[0]].Takim_adi).ToList()[2],
@@ -1880,9 +1880,9 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[0]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[0]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie0[0]].Takim_adi, unityFirebaseIndie0);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                     
-                    int[] unityFirebaseIndie1 = {
+                    int[] rakip = {
                         ustTur4Dizisi[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[1]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[1]].Takim_adi).ToList()[2] ,
@@ -1890,12 +1890,12 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[1]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[1]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie1[0]].Takim_adi, unityFirebaseIndie1);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                 }
                 else if (ustTur4Dizisi[1] == secilmisUlkeDizisi[31]) {
 			
                     // Index 1 holds the team; partner index 0.
-                    int[] unityFirebaseIndie0 = {
+                    int[] rakip = {
                         ustTur4Dizisi[0],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[0]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[0]].Takim_adi).ToList()[2]  ,
@@ -1903,9 +1903,9 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[0]].Takim_adi).ToList()[4]  ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[0]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie0[0]].Takim_adi, unityFirebaseIndie0);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                     
-                    int[] unityFirebaseIndie1 = {
+                    int[] takimim = {
                         ustTur4Dizisi[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[1]].Takim_adi).ToList()[1] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[1]].Takim_adi).ToList()[2] ,
@@ -1913,12 +1913,12 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[1]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[1]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie1[0]].Takim_adi, unityFirebaseIndie1);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                 }
                 else if (ustTur4Dizisi[2] == secilmisUlkeDizisi[31]) {
                    
                     // Index 2 holds the team; partner index 3.
-                    int[] unityFirebaseIndie2 = {
+                    int[] takimim = {
                         ustTur4Dizisi[2],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[2]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[2]].Takim_adi).ToList()[2] ,
@@ -1926,10 +1926,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[2]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[2]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie2[0]].Takim_adi, unityFirebaseIndie2);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                     
                 
-                    int[] unityFirebaseIndie3 = {
+                    int[] rakip = {
                         ustTur4Dizisi[3],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[3]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[3]].Takim_adi).ToList()[2] ,
@@ -1937,11 +1937,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[3]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[3]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie3[0]].Takim_adi, unityFirebaseIndie3);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                 }
                 else if (ustTur4Dizisi[3] == secilmisUlkeDizisi[31]) {
                     // Index 3 holds the team; partner index 2.
-                    int[] unityFirebaseIndie2 = {
+                    int[] rakip = {
                         ustTur4Dizisi[2],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[2]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[2]].Takim_adi).ToList()[2]  ,
@@ -1949,10 +1949,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[2]].Takim_adi).ToList()[4]  ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[2]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie2[0]].Takim_adi, unityFirebaseIndie2);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                     
                 
-                    int[] unityFirebaseIndie3 = {
+                    int[] takimim = {
                         ustTur4Dizisi[3],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[3]].Takim_adi).ToList()[1] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[3]].Takim_adi).ToList()[2] ,
@@ -1960,7 +1960,7 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[3]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur4Dizisi[3]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie3[0]].Takim_adi, unityFirebaseIndie3);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                 }
                
             }
@@ -1986,7 +1986,7 @@ public partial class gameScript : MonoBehaviour {
                 // secilmisUlkeDizisi[31], nothing is subtracted.
                 if (ustTur2Dizisi[0] == secilmisUlkeDizisi[31]) {
                     // Index 0 holds the team; index 1 takes the slot 1 and slot 3 reduction.
-                    int[] unityFirebaseIndie0 = {
+                    int[] takimim = {
                         ustTur2Dizisi[0],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[0]].Takim_adi).ToList()[1], 
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[0]].Takim_adi).ToList()[2],
@@ -1994,10 +1994,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[0]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[0]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie0[0]].Takim_adi, unityFirebaseIndie0);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                     
                 
-                    int[] unityFirebaseIndie1 = {
+                    int[] rakip = {
                         ustTur2Dizisi[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[1]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[1]].Takim_adi).ToList()[2] ,
@@ -2005,11 +2005,11 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[1]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[1]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie1[0]].Takim_adi, unityFirebaseIndie1);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                 }
                 else if (ustTur2Dizisi[1] == secilmisUlkeDizisi[31]) {
                     // Index 1 holds the team; index 0 takes the slot 1 and slot 3 reduction.
-                    int[] unityFirebaseIndie0 = {
+                    int[] rakip = {
                         ustTur2Dizisi[0],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[0]].Takim_adi).ToList()[1] - 3,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[0]].Takim_adi).ToList()[2] ,
@@ -2017,10 +2017,10 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[0]].Takim_adi).ToList()[4] ,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[0]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie0[0]].Takim_adi, unityFirebaseIndie0);
+                    PlayerPrefsX.SetIntArray(gamesData[rakip[0]].Takim_adi, rakip);
                     
                 
-                    int[] unityFirebaseIndie1 = {
+                    int[] takimim = {
                         ustTur2Dizisi[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[1]].Takim_adi).ToList()[1],
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[1]].Takim_adi).ToList()[2],
@@ -2028,7 +2028,7 @@ public partial class gameScript : MonoBehaviour {
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[1]].Takim_adi).ToList()[4] - 1,
                         PlayerPrefsX.GetIntArray(gamesData[ustTur2Dizisi[1]].Takim_adi).ToList()[5] ,
                     };
-                    PlayerPrefsX.SetIntArray(gamesData[unityFirebaseIndie1[0]].Takim_adi, unityFirebaseIndie1);
+                    PlayerPrefsX.SetIntArray(gamesData[takimim[0]].Takim_adi, takimim);
                 }
                
             }
