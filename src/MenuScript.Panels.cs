@@ -41,7 +41,7 @@ public partial class MenuScript : MonoBehaviour
         a.SetActive(true);
         // The panel's CanvasGroup alpha must start at 0 (see alfaSifirlama), otherwise the panel
         // pops in at full opacity instead of fading.
-        Tween t1 = a.GetComponent<CanvasGroup>().DOFade(1f,panelAnimationFadeTime);
+        a.GetComponent<CanvasGroup>().DOFade(1f,panelAnimationFadeTime);
 
     }
     /// <summary>
@@ -50,7 +50,7 @@ public partial class MenuScript : MonoBehaviour
     /// </summary>
     public IEnumerator panelDeaktif(GameObject d)
     {
-        Tween t1 = d.GetComponent<CanvasGroup>().DOFade(0f,panelAnimationFadeTime);
+        d.GetComponent<CanvasGroup>().DOFade(0f,panelAnimationFadeTime);
         yield return  new WaitForSeconds(panelAnimationFadeTime);//deaktivasyon buraya buraya acıklanmıstır ve aktivede yükleme zamanı
         d.SetActive(false);
     }

@@ -42,7 +42,7 @@ public partial class gameScript : MonoBehaviour
     {
         yield return new WaitForSeconds(panelAnimationFadeTime);
         a.SetActive(true);
-        Tween t1 = a.GetComponent<CanvasGroup>().DOFade(1f, panelAnimationFadeTime);
+        a.GetComponent<CanvasGroup>().DOFade(1f, panelAnimationFadeTime);
     }
 
     public void dunyaKupasiKarsilasmaEkranSariYap()

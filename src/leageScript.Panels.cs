@@ -38,7 +38,7 @@ public partial class leageScript : MonoBehaviour
         // tween would run unseen; the CanvasGroup alpha is expected to start at 0, as
         // alfaSifirlama leaves it.
         a.SetActive(true);
-        DG.Tweening.Tween t1 = a.GetComponent<CanvasGroup>().DOFade(1, panelAnimationFadeTime);
+        a.GetComponent<CanvasGroup>().DOFade(1, panelAnimationFadeTime);
     }
 
     /// <summary>
@@ -47,7 +47,7 @@ public partial class leageScript : MonoBehaviour
     /// </summary>
     public IEnumerator panelDeaktif(GameObject d)
     {
-        DG.Tweening.Tween t1 = d.GetComponent<CanvasGroup>().DOFade(0, panelAnimationFadeTime);
+        d.GetComponent<CanvasGroup>().DOFade(0, panelAnimationFadeTime);
         yield return new WaitForSeconds(panelAnimationFadeTime);
         // Disabling leaves alpha at 0, which is the state panelAktif fades up from when the panel
         // is shown again.
